@@ -11,6 +11,7 @@ namespace AlvaNo.Core.Workflows
     using Umbraco.Forms.Core;
     using Umbraco.Forms.Core.Attributes;
     using Umbraco.Forms.Core.Enums;
+    using SettingAttribute = Umbraco.Forms.Core.Attributes.SettingAttribute;
 
     /// <summary>
     /// Umbraco Forms workflow used to add contact details to MailChimp contact
