@@ -22,27 +22,28 @@ namespace AlvaNo.Example
         {
             var site = new ExampleSite();
 
-            var settings = new PublishedItem("Website Settings");
+            var settings = new PublishedItem();
             settings.Values["emailFrom"] = "website@alva.example";
             site.Settings = new WebsiteSettings(settings);
 
-            var home = new PublishedItem("Home", null, "/");
+            var home = new PublishedItem(null, "/");
             home.Values["websiteSettings"] = site.Settings;
             home.Values["metaTitle"] = "Alva resort";
+            home.Values["bodyElements"] = new IPublishedElement[] { Intro("Welcome to Alva") };
             site.Home = new HomePage(home);
 
-            var contact = new PublishedItem("Contact form");
+            var contact = new PublishedItem();
             contact.Values["consentText"] = "I agree to be contacted about my enquiry";
             contact.Values["emailText"] = new HtmlString("<p>A new enquiry from the website.</p>");
             contact.Values["emailTo"] = "reservations@alva.example\r\nsales@alva.example\r\n";
             contact.Values["emailCc"] = "manager@alva.example";
             contact.Values["emailBcc"] = "archive@alva.example";
             contact.Values["emailSubject"] = "Website enquiry";
-            contact.Values["thankYouPage"] = new Link { Name = "Thank you", Url = "/contact/thank-you/" };
+            contact.Values["thankYouPage"] = new Link { Url = "/contact/thank-you/" };
             site.ContactForm = FormBlock(new ContactFormComponent(contact));
             site.ContactPage = Page("Contact", site.Home, "/contact/", site.ContactForm);
 
-            var preRegistration = new PublishedItem("Pre-registration form");
+            var preRegistration = new PublishedItem();
             preRegistration.Values["refundText"] = "Deposits are refunded up to 30 days before arrival.";
             preRegistration.Values["consentText"] = "I agree to the processing of my guests' details";
             preRegistration.Values["emailText"] = new HtmlString("<p>A new pre-registration from the website.</p>");
@@ -50,7 +51,7 @@ namespace AlvaNo.Example
             preRegistration.Values["emailCc"] = "reservations@alva.example";
             preRegistration.Values["emailBcc"] = "archive@alva.example";
             preRegistration.Values["emailSubject"] = "Guest pre-registration";
-            preRegistration.Values["thankYouPage"] = new Link { Name = "Thank you", Url = "/pre-registration/thank-you/" };
+            preRegistration.Values["thankYouPage"] = new Link { Url = "/pre-registration/thank-you/" };
             site.PreRegistrationForm = FormBlock(new PreRegistrationFormComponent(preRegistration));
             site.PreRegistrationPage = Page("Pre-registration", site.Home, "/pre-registration/", site.PreRegistrationForm);
 
@@ -66,11 +67,16 @@ namespace AlvaNo.Example
 
         private static ContentPage Page(string name, IPublishedContent parent, string url, Form form)
         {
-            var heading = new PublishedItem();
-            heading.Values["heading"] = name;
-            var page = new PublishedItem(name, parent, url);
-            page.Values["bodyElements"] = new IPublishedElement[] { new SectionIntro(heading), form };
+            var page = new PublishedItem(parent, url);
+            page.Values["bodyElements"] = new IPublishedElement[] { Intro(name), form };
             return new ContentPage(page);
+        }
+
+        private static SectionIntro Intro(string heading)
+        {
+            var intro = new PublishedItem();
+            intro.Values["heading"] = heading;
+            return new SectionIntro(intro);
         }
     }
 }

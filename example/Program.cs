@@ -132,7 +132,7 @@ namespace AlvaNo.Example
         {
             var record = new Record();
             record.RecordFields.AddRange(fields);
-            Console.WriteLine($"Execute ({label}): {workflow.Execute(record, new RecordEventArgs(record))}");
+            Console.WriteLine($"Execute ({label}): {workflow.Execute(record, new RecordEventArgs())}");
         }
 
         private static void Show(string label, ActionResult result, Controller controller)

@@ -12,17 +12,15 @@ using Umbraco.Core.Models.PublishedContent;
 
 namespace Umbraco.Core.Models.PublishedContent
 {
-    public enum PublishedItemType { Unknown, Element, Content, Media, Member }
+    public enum PublishedItemType { Content, Media }
 
     public interface IPublishedContentType
     {
-        PublishedItemType ItemType { get; }
         string Alias { get; }
     }
 
     public interface IPublishedPropertyType
     {
-        IPublishedContentType ContentType { get; }
         string Alias { get; }
     }
 
@@ -35,7 +33,6 @@ namespace Umbraco.Core.Models.PublishedContent
 
     public interface IPublishedContent : IPublishedElement
     {
-        string Name { get; }
         IPublishedContent Parent { get; }
         /// <summary>The item's path on the site, such as /contact/.</summary>
         string Url { get; }
@@ -44,15 +41,13 @@ namespace Umbraco.Core.Models.PublishedContent
     /// <summary>An element or page as the host builds it in memory.</summary>
     public class PublishedItem : IPublishedContent
     {
-        public PublishedItem(string name = null, IPublishedContent parent = null, string url = null)
+        public PublishedItem(IPublishedContent parent = null, string url = null)
         {
-            Name = name;
             Parent = parent;
             Url = url;
         }
 
-        public Guid Key { get; set; } = Guid.NewGuid();
-        public string Name { get; }
+        public Guid Key { get; } = Guid.NewGuid();
         public IPublishedContent Parent { get; }
         public string Url { get; }
         public IDictionary<string, object> Values { get; } = new Dictionary<string, object>();
@@ -78,7 +73,6 @@ namespace Umbraco.Core.Models.PublishedContent
     public abstract class PublishedContentModel : PublishedElementModel, IPublishedContent
     {
         protected PublishedContentModel(IPublishedContent content) : base(content) { }
-        public string Name => ((IPublishedContent)Content).Name;
         public IPublishedContent Parent => ((IPublishedContent)Content).Parent;
         public string Url => ((IPublishedContent)Content).Url;
     }
@@ -93,10 +87,7 @@ namespace Umbraco.Core.Models.Blocks
 namespace Umbraco.Core.PropertyEditors.ValueConverters
 {
     /// <summary>The value of an image cropper property (only named by the models).</summary>
-    public class ImageCropperValue
-    {
-        public string Src { get; set; }
-    }
+    public class ImageCropperValue { }
 }
 
 namespace Umbraco.Core.Logging
@@ -125,18 +116,16 @@ namespace Umbraco.ModelsBuilder.Embedded
     {
         private class ContentType : IPublishedContentType
         {
-            public PublishedItemType ItemType { get; set; }
             public string Alias { get; set; }
         }
 
         private class PropertyType : IPublishedPropertyType
         {
-            public IPublishedContentType ContentType { get; set; }
             public string Alias { get; set; }
         }
 
         public static IPublishedContentType GetModelContentType(PublishedItemType itemType, string alias)
-            => new ContentType { ItemType = itemType, Alias = alias };
+            => new ContentType { Alias = alias };
 
         /// <summary>The property type that the selected model property implements, by its alias.</summary>
         public static IPublishedPropertyType GetModelPropertyType<TModel, TValue>(IPublishedContentType contentType, Expression<Func<TModel, TValue>> selector)
@@ -145,7 +134,7 @@ namespace Umbraco.ModelsBuilder.Embedded
                 ?? throw new ArgumentException("Not a property selector.", nameof(selector));
             var attribute = member.GetCustomAttribute<ImplementPropertyTypeAttribute>()
                 ?? throw new InvalidOperationException($"{member.Name} implements no property type.");
-            return new PropertyType { ContentType = contentType, Alias = attribute.Alias };
+            return new PropertyType { Alias = attribute.Alias };
         }
     }
 }
@@ -172,14 +161,13 @@ namespace Umbraco.Web.Models
 {
     public class Link
     {
-        public string Name { get; set; }
         public string Url { get; set; }
     }
 }
 
 namespace Umbraco.Web
 {
-    public enum UrlMode { Default, Relative, Absolute, Auto }
+    public enum UrlMode { Default, Absolute }
 
     public static class PublishedElementExtensions
     {
@@ -195,7 +183,7 @@ namespace Umbraco.Web
             => PublishedElementExtensions.Value<T>(content, alias);
 
         /// <summary>The content's URL; absolute on the current request's scheme and host.</summary>
-        public static string Url(this IPublishedContent content, string culture = null, UrlMode mode = UrlMode.Default)
+        public static string Url(this IPublishedContent content, string culture, UrlMode mode)
         {
             if (mode != UrlMode.Absolute)
                 return content.Url;

@@ -55,11 +55,7 @@ namespace Umbraco.Forms.Core.Persistence.Dtos
 
 namespace Umbraco.Forms.Core
 {
-    public class RecordEventArgs : EventArgs
-    {
-        public RecordEventArgs(Record record) { Record = record; }
-        public Record Record { get; }
-    }
+    public class RecordEventArgs : EventArgs { }
 
     /// <summary>A step that Forms runs on each submitted record.</summary>
     public abstract class WorkflowType

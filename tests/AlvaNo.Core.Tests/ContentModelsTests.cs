@@ -16,6 +16,7 @@ namespace AlvaNo.Core.Tests
             Assert.Equal("website@alva.example", ((WebsiteSettings)site.Home.WebsiteSettings).EmailFrom);
             Assert.Equal("Alva resort", SEocomposition.GetMetaTitle(site.Home));
             Assert.False(site.Home.HideFromAllNavs);
+            Assert.Equal("Welcome to Alva", Assert.IsType<SectionIntro>(Assert.Single(site.Home.BodyElements)).Heading);
 
             var elements = site.ContactPage.BodyElements.ToList();
             Assert.Equal("Contact", ((SectionIntro)elements[0]).Heading);

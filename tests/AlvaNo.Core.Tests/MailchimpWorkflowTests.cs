@@ -35,7 +35,7 @@ namespace AlvaNo.Core.Tests
         {
             var record = new Record();
             record.RecordFields.AddRange(fields.Select(f => new RecordField(f.Alias, f.Value)));
-            return workflow.Execute(record, new RecordEventArgs(record));
+            return workflow.Execute(record, new RecordEventArgs());
         }
 
         private static List<Member> Members(string listId)
