@@ -37,38 +37,36 @@ namespace AlvaNo.Example
         {
             Console.WriteLine("== Contact form ==");
             Requests.Begin(site.ContactPage);
-            var controller = Requests.CreateController<ContactFormController>("Render");
-            Show("Render", controller.Render(Requests.BindModel<ContactFormViewModel>(controller)), controller);
+            Show("Render", Requests.Invoke<ContactFormController, ContactFormViewModel>("Render", (c, m) => c.Render(m), out var controller), controller);
 
             var post = $"Guid={site.ContactForm.Key}&Title=Ms&Name=Ana+Silva&Email=ana%40guest.example"
                 + "&Property=Villa+%26+Spa&Message=Two+adults+%26+one+child+%3C+12%2C+arriving+late&Consent=true";
-            Submit(site.ContactPage, "without a captcha answer", post);
-            Submit(site.ContactPage, "with a Guid of no form on the page", $"Guid={Guid.NewGuid()}&Name=Ana&g-recaptcha-response=answer");
-            Submit(site.ContactPage, "good", post + "&g-recaptcha-response=answer");
+            SubmitContact(site.ContactPage, "without a captcha answer", post);
+            SubmitContact(site.ContactPage, "with a Guid of no form on the page", $"Guid={Guid.NewGuid()}&Name=Ana&g-recaptcha-response=answer");
+            SubmitContact(site.ContactPage, "good", post + "&g-recaptcha-response=answer");
         }
 
-        private static void Submit(IPublishedContent page, string label, string query)
+        private static void SubmitContact(IPublishedContent page, string label, string query)
         {
             Requests.Begin(page, query);
-            var controller = Requests.CreateController<ContactFormController>("Submit");
-            Show("Submit " + label, controller.Submit(Requests.BindModel<ContactFormViewModel>(controller)), controller);
+            Show("Submit " + label, Requests.Invoke<ContactFormController, ContactFormViewModel>("Submit", (c, m) => c.Submit(m), out var controller), controller);
         }
 
         private static void PreRegistrationForm(ExampleSite site)
         {
             Console.WriteLine("== Pre-registration form ==");
             Requests.Begin(site.PreRegistrationPage);
-            var controller = Requests.CreateController<PreRegistrationFormController>("Render");
-            Show("Render", controller.Render(Requests.BindModel<PreRegistrationFormViewModel>(controller)), controller);
+            Show("Render", Requests.Invoke<PreRegistrationFormController, PreRegistrationFormViewModel>("Render", (c, m) => c.Render(m), out var controller), controller);
 
             var post = PreRegistrationPost(site.PreRegistrationForm.Key);
-            Requests.Begin(site.PreRegistrationPage, post);
-            controller = Requests.CreateController<PreRegistrationFormController>("Submit");
-            Show("Submit without a captcha answer", controller.Submit(Requests.BindModel<PreRegistrationFormViewModel>(controller)), controller);
+            SubmitPreRegistration(site.PreRegistrationPage, "without a captcha answer", post);
+            SubmitPreRegistration(site.PreRegistrationPage, "good", post + "&g-recaptcha-response=answer");
+        }
 
-            Requests.Begin(site.PreRegistrationPage, post + "&g-recaptcha-response=answer");
-            controller = Requests.CreateController<PreRegistrationFormController>("Submit");
-            Show("Submit good", controller.Submit(Requests.BindModel<PreRegistrationFormViewModel>(controller)), controller);
+        private static void SubmitPreRegistration(IPublishedContent page, string label, string query)
+        {
+            Requests.Begin(page, query);
+            Show("Submit " + label, Requests.Invoke<PreRegistrationFormController, PreRegistrationFormViewModel>("Submit", (c, m) => c.Submit(m), out var controller), controller);
         }
 
         /// <summary>The pre-registration form as the browser posts it: all four guest slots, the last two empty.</summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.IO;
 using System.Web;
@@ -31,6 +32,17 @@ namespace AlvaNo.Example
             routeData.Values["action"] = action;
             controller.ControllerContext = new ControllerContext(new HttpContextWrapper(HttpContext.Current), routeData, controller);
             return controller;
+        }
+
+        /// <summary>
+        /// Calls the action as MVC does: on a controller made for the current request, with the
+        /// model bound from the request.
+        /// </summary>
+        public static ActionResult Invoke<TController, TModel>(string action, Func<TController, TModel, ActionResult> call, out TController controller)
+            where TController : Controller, new()
+        {
+            controller = CreateController<TController>(action);
+            return call(controller, BindModel<TModel>(controller));
         }
 
         /// <summary>Binds the action's model from the request as MVC's model binder does; errors go to ModelState.</summary>

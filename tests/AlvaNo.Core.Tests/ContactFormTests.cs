@@ -20,10 +20,7 @@ namespace AlvaNo.Core.Tests
 
         /// <summary>Calls Submit for the current request, with the model that MVC binds from it.</summary>
         private static ActionResult Submit(out ContactFormController controller)
-        {
-            controller = Requests.CreateController<ContactFormController>("Submit");
-            return controller.Submit(Requests.BindModel<ContactFormViewModel>(controller));
-        }
+            => Requests.Invoke<ContactFormController, ContactFormViewModel>("Submit", (c, m) => c.Submit(m), out controller);
 
         [Fact]
         public void RenderGivesTheContactFormWithTheComponentsConsentTextAndTheFormKey()

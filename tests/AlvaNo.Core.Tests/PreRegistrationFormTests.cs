@@ -17,10 +17,7 @@ namespace AlvaNo.Core.Tests
 
         /// <summary>Calls Submit for the current request, with the model that MVC binds from it.</summary>
         private static ActionResult Submit(out PreRegistrationFormController controller)
-        {
-            controller = Requests.CreateController<PreRegistrationFormController>("Submit");
-            return controller.Submit(Requests.BindModel<PreRegistrationFormViewModel>(controller));
-        }
+            => Requests.Invoke<PreRegistrationFormController, PreRegistrationFormViewModel>("Submit", (c, m) => c.Submit(m), out controller);
 
         [Fact]
         public void RenderGivesTheFormWithTheComponentsTextsTheFormKeyAndTheLists()
