@@ -42,6 +42,25 @@ namespace AlvaNo.Core.Tests
         }
 
         [Fact]
+        public void EachListsPlaceholderIsSelectedDisabledAndHasNoValueToPost()
+        {
+            _site.Host.Run(() =>
+            {
+                Requests.Begin(ExampleSite.Build().PreRegistrationPage);
+                var controller = Requests.CreateController<PreRegistrationFormController>("Render");
+                var model = (PreRegistrationFormViewModel)((PartialViewResult)controller.Render(new PreRegistrationFormViewModel())).Model;
+
+                foreach (var list in new[] { model.Titles, model.Countries, model.Nationalities })
+                {
+                    var placeholder = list.First();
+                    Assert.Equal("", placeholder.Value);
+                    Assert.True(placeholder.Disabled && placeholder.Selected);
+                    Assert.Single(list, item => item.Disabled || item.Selected);
+                }
+            });
+        }
+
+        [Fact]
         public void SubmitEmailsTheGuestsDetailsToTheStaffAndTheFirstGuestAndRedirects()
         {
             _site.Host.Run(() =>

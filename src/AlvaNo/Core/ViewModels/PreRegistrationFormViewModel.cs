@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using System.Web.Mvc;
 
 
@@ -121,7 +122,9 @@ namespace AlvaNo.Core.ViewModels
 
             // The value field here is "Value", so the short codes (MR, MRS, CHD, INF and so on)
             // are what gets posted. Display text can change freely. Changing a Value changes the
-            // stored data and any code that compares against it.
+            // stored data and any code that compares against it. The SelectList makes its own
+            // items and keeps none of their flags, so the placeholder's empty value is named as
+            // selected and disabled: it shows until a title is chosen and is never posted. The two lists below do the same.
             Titles = new SelectList(new SelectListItem[]
             {
                 new SelectListItem{Text="select title *",Value="",Disabled=true},
@@ -132,11 +135,11 @@ namespace AlvaNo.Core.ViewModels
                 new SelectListItem{Text="Child", Value="CHD"},
                 new SelectListItem{Text="Infant", Value="INF"},
                 new SelectListItem{Text="Dr.", Value="DR"}
-            }, "Value", "Text");
+            }, "Value", "Text", selectedValue: "", disabledValues: new[] { "" });
 
-            // Countries map both value and text to "Text", so the posted value is the displayed
+            // Countries take their "Text" as the value, so the posted value is the displayed
             // country name. Renaming, respelling or reordering an entry changes what gets stored
-            // for new submissions. Entries have no Value of their own for the same reason.
+            // for new submissions. Entries other than the placeholder have no Value for that reason.
             Countries = new SelectList(new SelectListItem[]
             {
                 new SelectListItem { Text = "select country of residence *", Value = "", Disabled = true },
@@ -384,9 +387,9 @@ namespace AlvaNo.Core.ViewModels
                 new SelectListItem { Text = "Yemen" },
                 new SelectListItem { Text = "Zambia" },
                 new SelectListItem { Text = "Zimbabwe" }
-            }, "Text", "Text");
+            }.Select(item => new { item.Text, Value = item.Value ?? item.Text }), "Value", "Text", selectedValue: "", disabledValues: new[] { "" });
 
-            // Nationalities also use "Text" for both value and text, so the adjective shown is the
+            // Nationalities also take their "Text" as the value, so the adjective shown is the
             // value stored. This list is separate from the country list, is not kept in step with
             // it, and pairs no nationality to a country.
             Nationalities = new SelectList(new SelectListItem[]
@@ -584,7 +587,7 @@ namespace AlvaNo.Core.ViewModels
                 new SelectListItem{Text="Yemenite"},
                 new SelectListItem{Text="Zambian"},
                 new SelectListItem{Text="Zimbabwean"}
-            }, "Text", "Text");
+            }.Select(item => new { item.Text, Value = item.Value ?? item.Text }), "Value", "Text", selectedValue: "", disabledValues: new[] { "" });
         }
     }
 }
