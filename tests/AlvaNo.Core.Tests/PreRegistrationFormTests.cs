@@ -19,6 +19,10 @@ namespace AlvaNo.Core.Tests
         private static ActionResult Submit(out PreRegistrationFormController controller)
             => Requests.Invoke<PreRegistrationFormController, PreRegistrationFormViewModel>("Submit", (c, m) => c.Submit(m), out controller);
 
+        /// <summary>Calls Render as the host's child action does for the current request.</summary>
+        private static PartialViewResult Render()
+            => Assert.IsType<PartialViewResult>(Requests.CreateController<PreRegistrationFormController>("Render").Render(new PreRegistrationFormViewModel()));
+
         [Fact]
         public void RenderGivesTheFormWithTheComponentsTextsTheFormKeyAndTheLists()
         {
@@ -26,9 +30,8 @@ namespace AlvaNo.Core.Tests
             {
                 var site = ExampleSite.Build();
                 Requests.Begin(site.PreRegistrationPage);
-                var controller = Requests.CreateController<PreRegistrationFormController>("Render");
 
-                var view = Assert.IsType<PartialViewResult>(controller.Render(new PreRegistrationFormViewModel()));
+                var view = Render();
 
                 Assert.Equal("StandardForms/PreRegistrationForm", view.ViewName);
                 var model = Assert.IsType<PreRegistrationFormViewModel>(view.Model);
@@ -47,8 +50,7 @@ namespace AlvaNo.Core.Tests
             _site.Host.Run(() =>
             {
                 Requests.Begin(ExampleSite.Build().PreRegistrationPage);
-                var controller = Requests.CreateController<PreRegistrationFormController>("Render");
-                var model = (PreRegistrationFormViewModel)((PartialViewResult)controller.Render(new PreRegistrationFormViewModel())).Model;
+                var model = (PreRegistrationFormViewModel)Render().Model;
 
                 foreach (var list in new[] { model.Titles, model.Countries, model.Nationalities })
                 {
