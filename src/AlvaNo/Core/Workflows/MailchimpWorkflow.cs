@@ -121,10 +121,9 @@ namespace AlvaNo.Core.Workflows
 
             foreach (var mailingListId in mailingListIds)
             {
-                // Blocks on the async call with .Result, so each list is added in turn and a
-                // failure raises an AggregateException that stops the remaining lists. The result
-                // is discarded.
-                var result = api.Members.AddOrUpdateAsync(mailingListId, member).Result;
+                // Waits on the async call, so each list is added in turn and a failure raises an
+                // AggregateException that stops the remaining lists.
+                api.Members.AddOrUpdateAsync(mailingListId, member).Wait();
             }
 
             return WorkflowExecutionStatus.Completed;
